@@ -40,7 +40,7 @@ using Peldevio.ApplicationFramework.Controls.Controls;
 namespace Peldevio.ApplicationFramework.Generated
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class Indexing : Peldevio.ApplicationFramework.Controls.Menu
+    public class Indexing : Peldevio.ApplicationFramework.Generated.Menu
     {
         #region Control Declarations
 
