@@ -22,8 +22,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     public abstract class Form : System.Windows.Forms.Form
     {
         protected readonly List<DynamicBinding> m_DynamicBindings = new List<DynamicBinding>();
-        private readonly AdapterService m_AdapterService = new AdapterService();
-        private BrushCF m_Background;
 
         protected Form()
         {
@@ -34,15 +32,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public BrushCF Background
         {
-            get
-            {
-                return this.m_Background;
-            }
-            set
-            {
-                this.m_Background = value;
-                this.BackColor = value.Color;
-            }
+            get { return new BrushCF(this.BackColor); }
+            set { this.BackColor = value.Color; }
         }
 
         public ScreenBorderStyle BorderStyle { get; set; }
@@ -62,10 +53,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get { return this.Controls; }
         }
 
-        public AdapterService AdapterService
-        {
-            get { return this.m_AdapterService; }
-        }
+        public AdapterService AdapterService { get; } = new AdapterService();
 
         /// <summary>The screen's script adapter: the screen itself.</summary>
         public Form Adapter
@@ -117,7 +105,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public class BaseObject : Control, ISupportInitialize
     {
-        private BrushCF m_Background;
         private double m_Value;
 
         /// <summary>Raised when the operator changes Value: a two-way binding then writes it to its tag.</summary>
@@ -133,15 +120,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public BrushCF Background
         {
-            get
-            {
-                return this.m_Background;
-            }
-            set
-            {
-                this.m_Background = value;
-                this.BackColor = value.Color;
-            }
+            get { return new BrushCF(this.BackColor); }
+            set { this.BackColor = value.Color; }
         }
 
         public BrushCF BorderBrush { get; set; }
@@ -300,21 +280,12 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>A slider from Minimum at the bottom to Maximum at the top; a click or a drag sets a whole value.</summary>
     public class SliderCF : BaseObject
     {
-        private BrushCF m_Foreground;
-
         public new bool Focus { get; set; }
 
         public BrushCF Foreground
         {
-            get
-            {
-                return this.m_Foreground;
-            }
-            set
-            {
-                this.m_Foreground = value;
-                this.ForeColor = value.Color;
-            }
+            get { return new BrushCF(this.ForeColor); }
+            set { this.ForeColor = value.Color; }
         }
 
         public BrushCF IndicatorColor { get; set; }
@@ -460,7 +431,6 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
     /// </summary>
     public class TouchListBoxHostCF : ListBox, ISupportInitialize
     {
-        private BrushCF m_Background;
         private string[] m_Texts;
         private double m_Value;
 
@@ -473,15 +443,8 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
 
         public BrushCF Background
         {
-            get
-            {
-                return this.m_Background;
-            }
-            set
-            {
-                this.m_Background = value;
-                this.BackColor = value.Color;
-            }
+            get { return new BrushCF(this.BackColor); }
+            set { this.BackColor = value.Color; }
         }
 
         public bool BlinkDynamicsValue { get; set; }
