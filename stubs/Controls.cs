@@ -421,6 +421,7 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
     using Peldevio.ApplicationFramework.Common.Dynamics;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
@@ -431,7 +432,6 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
     /// </summary>
     public class TouchListBoxHostCF : ListBox, ISupportInitialize
     {
-        private string[] m_Texts;
         private double m_Value;
 
         /// <summary>Raised when the operator touches a line: a two-way binding then writes the value to its tag.</summary>
@@ -486,11 +486,10 @@ namespace Peldevio.ApplicationFramework.Controls.TouchListBox
         {
             get
             {
-                return this.m_Texts;
+                return this.Items.Cast<string>().ToArray();
             }
             set
             {
-                this.m_Texts = value;
                 this.Items.Clear();
                 this.Items.AddRange(value);
             }
