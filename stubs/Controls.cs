@@ -184,6 +184,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             this.Invalidate();
         }
 
+        // A panel is pressed, not double-clicked: a press that counts as a double click is a click as well.
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            this.OnClick(e);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
