@@ -35,7 +35,8 @@ namespace KVB210_Sample_AKD_Basic.Tests
             for (int i = 0; i < 400; i++)
             {
                 Form start = Application.OpenForms.Cast<Form>().FirstOrDefault();
-                if (start != null && start.IsHandleCreated && start.Visible)
+                // Under Mono the handle exists a moment before it belongs to the panel's thread; until then Invoke runs here.
+                if (start != null && start.IsHandleCreated && start.Visible && start.InvokeRequired)
                 {
                     return start;
                 }
