@@ -726,8 +726,9 @@ namespace Peldevio.ApplicationFramework.Generated {
         }
         
         protected override void Dispose(bool disposing) {
+            if (disposing)
+                this.components.Dispose();
             base.Dispose(disposing);
-            this.components.Dispose();
         }
         
         private void m_Button1_Action_Click(object sender, EventArgs e) {

@@ -300,8 +300,9 @@ namespace Peldevio.ApplicationFramework.Generated
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                components.Dispose();
             base.Dispose(disposing);
-            components.Dispose();
         }
 
         private void m_Button1_Action_Click(object sender, EventArgs e)

@@ -767,8 +767,9 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// <summary><see cref="ShapedForm.Dispose"/></summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+				((System.IDisposable)(this.components)).Dispose();
 			base.Dispose(disposing);
-			((System.IDisposable)(this.components)).Dispose();
 		}
     
 		private void m_Button2_Action_Click(System.Object sender, System.EventArgs e)

@@ -482,8 +482,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                this.components.Dispose();
             base.Dispose(disposing);
-            this.components.Dispose();
         }
         
         /*
