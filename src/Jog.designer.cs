@@ -589,9 +589,9 @@ namespace Peldevio.ApplicationFramework.Generated
             base.ConnectDataBindings();
             
             // Define a dynamic binding for m_AnalogNumeric3.Value.
-            DynamicBinding Text__MemberFeed_2 = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PL_FB32"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
-            this.m_AnalogNumeric3.DataBindings.Add(Text__MemberFeed_2);
-            this.m_DynamicBindings.Add(Text__MemberFeed_2);
+            DynamicBinding Text__MemberFeed_AnalogNumeric3_Value = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.PL_FB32"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
+            this.m_AnalogNumeric3.DataBindings.Add(Text__MemberFeed_AnalogNumeric3_Value);
+            this.m_DynamicBindings.Add(Text__MemberFeed_AnalogNumeric3_Value);
             // Define a dynamic binding for m_Slider1.Value.
             DynamicBinding Value__MemberFeed_Slider1_Value = new DynamicBinding("Value", DataItemProxyFactory.CreateProxy("Tags.UserJogSpeed"), "Value", true, DataSourceUpdateMode.OnPropertyChanged, VariantValueConverterCF.Default);
             this.m_Slider1.DataBindings.Add(Value__MemberFeed_Slider1_Value);
