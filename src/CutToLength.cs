@@ -72,9 +72,9 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			this.InitializeComponent();
 			this.Adapter.Opened += new System.EventHandler(this.Run_Opened);
-			((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Button2)).Click += new System.EventHandler(this.m_Button2_Action_Click);
-			((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Button3)).Click += new System.EventHandler(this.m_Button3_Action_Click);
-			((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Button1)).Click += new System.EventHandler(this.m_Button1_Action_Click);
+			this.m_Button2.Click += new System.EventHandler(this.m_Button2_Action_Click);
+			this.m_Button3.Click += new System.EventHandler(this.m_Button3_Action_Click);
+			this.m_Button1.Click += new System.EventHandler(this.m_Button1_Action_Click);
 			this.ApplyLanguageInternal();
 		}
 		
@@ -502,8 +502,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			m_MultiPicture1_SymbolInterval_generated_0_MultiSymbolItem.SymbolName = "light 3b_black";
 			m_MultiPicture1_SymbolInterval_generated_0_MultiSymbolItem.Transparent = false;
 			m_MultiPicture1_SymbolInterval_generated_0.Value = m_MultiPicture1_SymbolInterval_generated_0_MultiSymbolItem;
-			m_MultiPicture1_SymbolInterval_generated_1.End = ((double)(1));
-			m_MultiPicture1_SymbolInterval_generated_1.Start = ((double)(1));
+			m_MultiPicture1_SymbolInterval_generated_1.End = 1;
+			m_MultiPicture1_SymbolInterval_generated_1.Start = 1;
 			m_MultiPicture1_SymbolInterval_generated_1_MultiSymbolItem.SymbolName = "light 3a";
 			m_MultiPicture1_SymbolInterval_generated_1_MultiSymbolItem.Transparent = false;
 			m_MultiPicture1_SymbolInterval_generated_1.Value = m_MultiPicture1_SymbolInterval_generated_1_MultiSymbolItem;
@@ -542,8 +542,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			m_MultiPicture2_SymbolInterval_generated_0_MultiSymbolItem.SymbolName = "light 3b_black";
 			m_MultiPicture2_SymbolInterval_generated_0_MultiSymbolItem.Transparent = false;
 			m_MultiPicture2_SymbolInterval_generated_0.Value = m_MultiPicture2_SymbolInterval_generated_0_MultiSymbolItem;
-			m_MultiPicture2_SymbolInterval_generated_1.End = ((double)(1));
-			m_MultiPicture2_SymbolInterval_generated_1.Start = ((double)(1));
+			m_MultiPicture2_SymbolInterval_generated_1.End = 1;
+			m_MultiPicture2_SymbolInterval_generated_1.Start = 1;
 			m_MultiPicture2_SymbolInterval_generated_1_MultiSymbolItem.SymbolName = "light 3a";
 			m_MultiPicture2_SymbolInterval_generated_1_MultiSymbolItem.Transparent = false;
 			m_MultiPicture2_SymbolInterval_generated_1.Value = m_MultiPicture2_SymbolInterval_generated_1_MultiSymbolItem;
@@ -751,8 +751,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF inst_generated = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF();
 			inst_generated.Name = "Default";
-			Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[] vals_generated = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[0];
-			inst_generated.Values = vals_generated;
+			inst_generated.Values = new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasValueCF[0];
 			return inst_generated;
 		}
 		
@@ -768,7 +767,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
-				((System.IDisposable)(this.components)).Dispose();
+				this.components.Dispose();
 			base.Dispose(disposing);
 		}
     

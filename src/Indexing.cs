@@ -553,7 +553,7 @@ namespace Peldevio.ApplicationFramework.Generated
         private void m_Button2_Action_Click(object sender, EventArgs e)
         {
             Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Button2", "Click", "Set Analog", "Tags.UserHomeFound", "");
-            Globals.Tags.UserHomeFound.SetAnalog((VariantValue)0);
+            Globals.Tags.UserHomeFound.SetAnalog(0);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -443,14 +443,11 @@ namespace Peldevio.ApplicationFramework.Generated
             // Add default instance.
             instances.Add(this.CreateInstanceData_Default());
 
-            // Encapsulate instances in overall InstancesData structure.
-            AliasInstancesCF instancesData = new AliasInstancesCF
+            // Encapsulate instances in overall InstancesData structure, which is used by the screen alias framework.
+            return new AliasInstancesCF
             {
                 Instances = instances.ToArray()
             };
-
-            // This structure is used by the screen alias framework.
-            return instancesData;
         }
 
         /// <summary>
