@@ -267,7 +267,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_TouchListBox1.SelectedForeground = System.Drawing.Color.White;
             this.m_TouchListBox1.SeparatorColor = System.Drawing.Color.White;
             this.m_TouchListBox1.Size = new System.Drawing.Size(440, 344);
-            this.m_TouchListBox1.TabIndex = 2147483647;
+            this.m_TouchListBox1.TabIndex = int.MaxValue;
             this.m_TouchListBox1.TouchScrollSensitivity = 8;
             this.m_TouchListBox1.VisibleDynamicsValue = true;
             this.Controls.Add(this.m_TouchListBox1);
