@@ -792,20 +792,20 @@ namespace Peldevio.ApplicationFramework.Generated
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private void ApplyLanguageInternal()
 		{
-			Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager mlrm = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(CutToLength));
-			this.m_Text1.Text = mlrm.GetText("CutToLength.Text1.Text", "Cut to Length");
-			this.m_Text2.Text = mlrm.GetText("CutToLength.Text2.Text", "(Relative Move)");
-			this.m_Text3.Text = mlrm.GetText("CutToLength.Text3.Text", "Distance");
-			this.m_Text4.Text = mlrm.GetText("CutToLength.Text4.Text", "Degrees");
-			this.m_Text5.Text = mlrm.GetText("CutToLength.Text5.Text", "Speed");
-			this.m_Text6.Text = mlrm.GetText("CutToLength.Text6.Text", "Deg/s");
-			this.m_Button2.Text = mlrm.GetText("CutToLength.Button2.Text", "Start Move");
-			this.m_Button3.Text = mlrm.GetText("CutToLength.Button3.Text", "Start Homing");
-			this.m_Text8.Text = mlrm.GetText("CutToLength.Text8.Text", "Home Found");
-			this.m_Text9.Text = mlrm.GetText("CutToLength.Text9.Text", "Motion Active");
-			this.m_Text7.Text = mlrm.GetText("CutToLength.Text7.Text", "This will start the relative move \r\nin the Basic program.");
-			this.m_Text10.Text = mlrm.GetText("CutToLength.Text10.Text", "Actual Position");
-			this.m_Button1.Text = mlrm.GetText("CutToLength.Button1.Text", "Cancel Home");
+			Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager resources = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(CutToLength));
+			this.m_Text1.Text = resources.GetText("CutToLength.Text1.Text", "Cut to Length");
+			this.m_Text2.Text = resources.GetText("CutToLength.Text2.Text", "(Relative Move)");
+			this.m_Text3.Text = resources.GetText("CutToLength.Text3.Text", "Distance");
+			this.m_Text4.Text = resources.GetText("CutToLength.Text4.Text", "Degrees");
+			this.m_Text5.Text = resources.GetText("CutToLength.Text5.Text", "Speed");
+			this.m_Text6.Text = resources.GetText("CutToLength.Text6.Text", "Deg/s");
+			this.m_Button2.Text = resources.GetText("CutToLength.Button2.Text", "Start Move");
+			this.m_Button3.Text = resources.GetText("CutToLength.Button3.Text", "Start Homing");
+			this.m_Text8.Text = resources.GetText("CutToLength.Text8.Text", "Home Found");
+			this.m_Text9.Text = resources.GetText("CutToLength.Text9.Text", "Motion Active");
+			this.m_Text7.Text = resources.GetText("CutToLength.Text7.Text", "This will start the relative move \r\nin the Basic program.");
+			this.m_Text10.Text = resources.GetText("CutToLength.Text10.Text", "Actual Position");
+			this.m_Button1.Text = resources.GetText("CutToLength.Button1.Text", "Cancel Home");
 			Peldevio.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
 		}
 		
